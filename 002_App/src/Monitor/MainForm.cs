@@ -1,4 +1,4 @@
-namespace Monitor
+namespace App.Options
 {
     using System.ComponentModel;
     using System.IO;
@@ -701,22 +701,20 @@ namespace Monitor
         /// </summary>
         private FileStream fileStream2;
         /// <summary>
-        /// This is an int index with a default of 0 until assigned. When it is used to index an
-        /// array or list, it must stay within 0 to Count minus 1.
+        /// This is 1 while the fields hold edits that are not saved, and 0 otherwise.
+        /// Control_ValueChanged sets it; opening and saving a file clear it.
         /// </summary>
-        private int currentIndex;
+        private int intValue1;
         /// <summary>
-        /// This is an int offset. It is narrower than the long fileLength below it, so offsets past
-        /// int.MaxValue (2,147,483,647) cannot be held here. Casting a larger file position into it
-        /// would overflow.
+        /// This is set to 1 when PromptSaveChanges is answered with Cancel, so that the caller
+        /// stops. Callers reset it to 0 before they ask.
         /// </summary>
-        private int currentOffset;
+        private int intValue2;
         /// <summary>
-        /// This is a long to match FileStream.Length, which is 64-bit. Comparisons against
-        /// currentOffset widen the int to long, so they stay exact. Narrowing this value back to
-        /// int would not be exact for files over 2 GB.
+        /// This is the size of the copier header, 0 or 512, added to every offset that is read or
+        /// written. It is a long to match FileStream positions.
         /// </summary>
-        private long fileLength;
+        private long longValue1;
 
         /// <summary>
         /// Each import here binds to SME.dll by name, so the library must be on the process DLL

@@ -117,15 +117,15 @@ namespace App.Options
             this.pictureBox1.Image = IconToBitmap((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
 
             //言語チェック
-            IniFile ini = new IniFile();
+            LanguageSelector.LanguageSelectorForm ini = new LanguageSelector.LanguageSelectorForm();
 
             //もし言語が日本語以外なら、言語フォルダにあるini呼び出し、それぞれの文言を該当箇所に記載
-            if (ini.ReadValueOrDefault("OPTION", "LANGUAGE", "Default", ini.IniPath) != "Default")
+            if (ini.ReadIniValue("OPTION", "LANGUAGE", "Default", ini.IniFilePath) != "Default")
             {
                 // Only the window title is localized. With Default, the Japanese title set in
                 // InitializeComponent stays.
-                string iniFile = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\Language\\" + ini.ReadValue("OPTION", "LANGUAGE", ini.IniPath) + ".ini";
-                this.Text = ini.ReadValue("ABOUTBOX", "TEXT01", iniFile);
+                string iniFile = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\Language\\" + ini.ReadIniValue("OPTION", "LANGUAGE", ini.IniFilePath) + ".ini";
+                this.Text = ini.ReadIniValue("ABOUTBOX", "TEXT01", iniFile);
             }
         }
 
