@@ -28,16 +28,16 @@ namespace App.Options
 
 		public MainForm(string[] args)
 		{
-			items = args;
+			stringItems = args;
 			InitializeComponent();
 			// One renderer is shared by the toolbar, the menu bar and the context menu so all
 			// three draw with the same custom colour table; turning off rounded edges gives them
 			// square corners.
 			ToolStripProfessionalRenderer renderer = new ToolStripProfessionalRenderer(new CustomColorTable());
 			renderer.RoundedEdges = false;
-			toolStrip1.Renderer = renderer;
-			menuStrip1.Renderer = renderer;
-			contextMenu1.Renderer = renderer;
+			toolStrip.Renderer = renderer;
+			menuStrip.Renderer = renderer;
+			contextMenuStrip.Renderer = renderer;
 			ComboBox comboBox;
 			NumericUpDown numericUpDown;
 			TextBox textBox;
@@ -72,6 +72,199 @@ namespace App.Options
 			// Change handlers are attached only after InitializeComponent, so designer-set values
 			// raise no change events, while values set from here on do reach Control_ValueChanged.
 			InitializeForm();
+		}
+
+		//子孫のコントロールをタブページも含めてすべて返す
+		private System.Collections.Generic.List<Control> GetAllControls(Control parent)
+		{
+			System.Collections.Generic.List<Control> controls = new System.Collections.Generic.List<Control>();
+			foreach (Control control in parent.Controls)
+			{
+				controls.Add(control);
+				controls.AddRange(GetAllControls(control));
+			}
+			return controls;
+		}
+
+		//フォームの初期化　コンボボックスに名前を入れ、コマンドラインのファイルを開く
+		private void InitializeForm()
+		{
+			foreach (Control control in GetAllControls(this))
+			{
+				if (control is ComboBox)
+				{
+					((ComboBox)control).Items.AddRange(weaponNames);
+				}
+			}
+			if (stringItems.Length > 0)
+			{
+				OpenFile(stringItems[0]);
+			}
+			intValue1 = 0;
+			bj();
+		}
+
+		//値が変わったら変更ありにする
+		private void Control_ValueChanged(object sender, EventArgs e)
+		{
+			intValue1 = 1;
+			bj();
+		}
+
+		//タイトル　製品名 - ファイル名、未保存なら * を付ける
+		private void bj()
+		{
+			string title = productName;
+			if (emptyText != string.Empty)
+			{
+				title += " - " + System.IO.Path.GetFileName(emptyText);
+			}
+			this.Text = intValue1 == 1 ? title + " *" : title;
+		}
+
+		//ファイルを開く　filePathがnullならダイアログで選ぶ
+		private void OpenFile(string filePath)
+		{
+			intValue2 = 0;
+			PromptSaveChanges();
+			if (intValue2 == 1) //キャンセルなら今のファイルのまま
+			{
+				return;
+			}
+			if (filePath == null)
+			{
+				using (OpenFileDialog of = new OpenFileDialog())
+				{
+					of.Title = openDialogTitle;
+					of.Filter = openFileFilter;
+					of.RestoreDirectory = true;
+					if (of.ShowDialog() == DialogResult.Cancel)
+					{
+						return;
+					}
+					filePath = of.FileName;
+				}
+			}
+			if (!System.IO.File.Exists(filePath))
+			{
+				MessageBox.Show(fileNotFoundMessage, errorCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
+			}
+			//サイズからコピアヘッダ(512バイト)の有無を判定
+			long size = new System.IO.FileInfo(filePath).Length;
+			long header = (size % 0x8000 == 512) ? 512 : 0;
+			//32KiBバンクの倍数でない、またはLoadFileが読む最大のオフセット(1394972)に届かないなら不正
+			if ((size - header) % 0x8000 != 0 || size - header <= 1394972)
+			{
+				MessageBox.Show(invalidRomMessage, romLoadErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
+			}
+			statusLabel1.Text = fileSizePrefix + size + bytesSuffix;
+			statusLabel2.Text = (header == 512) ? headerPresentText : headerAbsentText;
+			//内部ヘッダのチェックサム補数(0x7FDC)とチェックサム(0x7FDE)は互いに補数のはず
+			byte[] sums = new byte[4];
+			using (System.IO.FileStream stream = new System.IO.FileStream(filePath, System.IO.FileMode.Open, System.IO.FileAccess.Read))
+			{
+				stream.Seek(header + 0x7FDC, System.IO.SeekOrigin.Begin);
+				stream.Read(sums, 0, 4);
+			}
+			if (!ArraysEqual(new byte[] { sums[0], sums[1] }, new byte[] { (byte)~sums[2], (byte)~sums[3] })
+				&& MessageBox.Show(unsupportedRomWarning, productName, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No)
+			{
+				return;
+			}
+			longValue1 = header;
+			LoadFile(filePath);
+			emptyText = System.IO.Path.GetFullPath(filePath);
+			intValue1 = 0;
+			bj();
+		}
+
+		//ファイルを開いていなければ知らせる
+		private bool NoFileOpen()
+		{
+			if (emptyText == string.Empty)
+			{
+				MessageBox.Show(selectFileFirstMessage, productName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+			}
+			return emptyText == string.Empty;
+		}
+
+		//開く
+		private void menuItem2_Click(object sender, EventArgs e)
+		{
+			OpenFile(null);
+		}
+
+		//上書き保存
+		private void menuItem3_Click(object sender, EventArgs e)
+		{
+			if (!NoFileOpen())
+			{
+				Save();
+			}
+		}
+
+		//名前を付けて保存
+		private void menuItem4_Click(object sender, EventArgs e)
+		{
+			if (!NoFileOpen())
+			{
+				SaveAs();
+			}
+		}
+
+		//終了　未保存の確認はFormClosingで行う
+		private void menuItem5_Click(object sender, EventArgs e)
+		{
+			this.Close();
+		}
+
+		//SME.iniで指定されたエミュレータで開いているファイルを起動
+		private void menuItem7_Click(object sender, EventArgs e)
+		{
+			if (NoFileOpen())
+			{
+				return;
+			}
+			LanguageSelector.LanguageSelectorForm ini = new LanguageSelector.LanguageSelectorForm();
+			string emulator = ini.ReadIniValue("OPTION", "EMULATOR", ini.IniFilePath);
+			if (emulator == string.Empty)
+			{
+				MessageBox.Show(emulatorNotSpecifiedMessage, productName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+				return;
+			}
+			System.Diagnostics.Process.Start(emulator, "\"" + emptyText + "\"");
+		}
+
+		//ウェブサイトをブラウザで開く　開けなければURLを表示
+		private void menuItem9_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				System.Diagnostics.Process.Start(siteUrl);
+			}
+			catch (Exception)
+			{
+				MessageBox.Show(browserLaunchFailedMessage + siteUrl, errorCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+
+		//バージョン情報
+		private void menuItem10_Click(object sender, EventArgs e)
+		{
+			using (AboutBox aboutBox = new AboutBox())
+			{
+				aboutBox.ShowDialog(this);
+			}
+		}
+
+		//閉じる前に未保存の変更を確認　キャンセルなら閉じない
+		private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
+		{
+			intValue2 = 0;
+			PromptSaveChanges();
+			e.Cancel = (intValue2 == 1);
 		}
 	}
 }
