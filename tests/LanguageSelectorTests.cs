@@ -1,0 +1,66 @@
+using System.IO;
+using System.Windows.Forms;
+using LanguageSelector;
+using Xunit;
+
+namespace Tests
+{
+    public class LanguageSelectorTests
+    {
+        static ComboBox Languages(LanguageSelectorForm form)
+        {
+            return Ui.Get<ComboBox>(form, "languageComboBox");
+        }
+
+        [Fact]
+        public void L1_OkSavesTheChosenLanguageAndTheNextStartPreselectsIt()
+        {
+            File.Delete(Ui.IniPath);
+            try
+            {
+                Ui.OnOwnThread(delegate
+                {
+                    LanguageSelectorForm form = new LanguageSelectorForm();
+                    form.Show();
+                    Assert.Equal(new object[] { "Default", "English" }, new System.Collections.ArrayList(Languages(form).Items).ToArray());
+                    Assert.Equal("Default", Languages(form).SelectedItem);
+                    Languages(form).SelectedItem = "English";
+                    Ui.Get<Button>(form, "okButton").PerformClick();
+                    Assert.True(form.IsDisposed || !form.Visible);
+                });
+                Assert.Contains("English", File.ReadAllText(Ui.IniPath));
+                Ui.OnOwnThread(delegate
+                {
+                    LanguageSelectorForm form = new LanguageSelectorForm();
+                    form.Show();
+                    Assert.Equal("English", Languages(form).SelectedItem);
+                    form.Close();
+                });
+            }
+            finally
+            {
+                File.Delete(Ui.IniPath);
+            }
+        }
+
+        [Fact]
+        public void L1_ASavedNameWithNoLanguageFileSelectsDefault()
+        {
+            File.WriteAllText(Ui.IniPath, "[OPTION]\nLANGUAGE=Missing\n");
+            try
+            {
+                Ui.OnOwnThread(delegate
+                {
+                    LanguageSelectorForm form = new LanguageSelectorForm();
+                    form.Show();
+                    Assert.Equal("Default", Languages(form).SelectedItem);
+                    form.Close();
+                });
+            }
+            finally
+            {
+                File.Delete(Ui.IniPath);
+            }
+        }
+    }
+}
