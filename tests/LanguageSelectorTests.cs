@@ -12,6 +12,20 @@ namespace Tests
             return Ui.Get<ComboBox>(form, "languageComboBox");
         }
 
+        // Opens the selector and returns the entry that its load preselects.
+        static object Preselected()
+        {
+            object selected = null;
+            Ui.OnOwnThread(delegate
+            {
+                LanguageSelectorForm form = new LanguageSelectorForm();
+                form.Show();
+                selected = Languages(form).SelectedItem;
+                form.Close();
+            });
+            return selected;
+        }
+
         [Fact]
         public void L1_OkSavesTheChosenLanguageAndTheNextStartPreselectsIt()
         {
@@ -29,13 +43,7 @@ namespace Tests
                     Assert.True(form.IsDisposed || !form.Visible);
                 });
                 Assert.Contains("English", File.ReadAllText(Ui.IniPath));
-                Ui.OnOwnThread(delegate
-                {
-                    LanguageSelectorForm form = new LanguageSelectorForm();
-                    form.Show();
-                    Assert.Equal("English", Languages(form).SelectedItem);
-                    form.Close();
-                });
+                Assert.Equal("English", Preselected());
             }
             finally
             {
@@ -49,13 +57,7 @@ namespace Tests
             File.WriteAllText(Ui.IniPath, "[OPTION]\nLANGUAGE=Missing\n");
             try
             {
-                Ui.OnOwnThread(delegate
-                {
-                    LanguageSelectorForm form = new LanguageSelectorForm();
-                    form.Show();
-                    Assert.Equal("Default", Languages(form).SelectedItem);
-                    form.Close();
-                });
+                Assert.Equal("Default", Preselected());
             }
             finally
             {
