@@ -95,9 +95,19 @@ namespace Tests
                 List<string> seen = Ui.RunApp(new[] { path }, form => { nothingLoaded(form); shown = form; });
                 Assert.Equal(new[] { Text(shown, "romLoadErrorTitle") + "|" + Text(shown, "invalidRomMessage") }, seen);
             }
-            Assert.Equal(new[] { Text(shown, "productName") + "|" + Text(shown, "unsupportedRomWarning") },
-                Ui.RunApp(new[] { unsupported }, nothingLoaded, DialogResult.No));
-            Ui.RunApp(new[] { unsupported }, form => Assert.Equal(Title(form, unsupported), form.Text), DialogResult.Yes);
+            string loaded = Rom.Write(Rom.Make(4), 512);
+            Ui.RunApp(new[] { loaded }, form =>
+            {
+                ToolStripStatusLabel size = Field<ToolStripStatusLabel>(form, "statusLabel1"), header = Field<ToolStripStatusLabel>(form, "statusLabel2");
+                string[] status = { size.Text, header.Text };
+                Assert.Equal(new[] { Text(form, "openDialogTitle") + "|", Text(form, "productName") + "|" + Text(form, "unsupportedRomWarning") },
+                    Ui.Answering(() => Ui.Click(form, "toolStripButton1"), unsupported, DialogResult.No));
+                Assert.Equal(Title(form, loaded), form.Text);
+                Assert.Equal(status, new[] { size.Text, header.Text });
+                Ui.Answering(() => Ui.Click(form, "toolStripButton1"), unsupported, DialogResult.Yes);
+                Assert.Equal(Title(form, unsupported), form.Text);
+                Assert.Equal(new[] { Text(form, "fileSizePrefix") + rom.Length + Text(form, "bytesSuffix"), Text(form, "headerAbsentText") }, new[] { size.Text, header.Text });
+            });
         }
 
         [Fact]

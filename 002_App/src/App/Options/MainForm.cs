@@ -159,8 +159,6 @@ namespace App.Options
 				MessageBox.Show(invalidRomMessage, romLoadErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
 				return;
 			}
-			statusLabel1.Text = fileSizePrefix + size + bytesSuffix;
-			statusLabel2.Text = (header == 512) ? headerPresentText : headerAbsentText;
 			//内部ヘッダのチェックサム補数(0x7FDC)とチェックサム(0x7FDE)は互いに補数のはず
 			byte[] sums = new byte[4];
 			using (System.IO.FileStream stream = new System.IO.FileStream(filePath, System.IO.FileMode.Open, System.IO.FileAccess.Read))
@@ -174,6 +172,8 @@ namespace App.Options
 				return;
 			}
 			longValue1 = header;
+			statusLabel1.Text = fileSizePrefix + size + bytesSuffix;
+			statusLabel2.Text = (header == 512) ? headerPresentText : headerAbsentText;
 			LoadFile(filePath);
 			emptyText = System.IO.Path.GetFullPath(filePath);
 			intValue1 = 0;
