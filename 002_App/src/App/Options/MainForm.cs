@@ -51,6 +51,7 @@ namespace App.Options
 					// DropDownList lets the user pick only listed entries; no free text can be
 					// typed.
 					comboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+					comboBox.Items.AddRange(weaponNames);
 					comboBox.SelectedIndexChanged += new EventHandler(Control_ValueChanged);
 				}
 				else if (control.GetType().Name == "NumericUpDown") {
@@ -86,21 +87,13 @@ namespace App.Options
 			return controls;
 		}
 
-		//フォームの初期化　コンボボックスに名前を入れ、コマンドラインのファイルを開く
+		//フォームの初期化　コマンドラインのファイルを開く
 		private void InitializeForm()
 		{
-			foreach (Control control in GetAllControls(this))
-			{
-				if (control is ComboBox)
-				{
-					((ComboBox)control).Items.AddRange(weaponNames);
-				}
-			}
 			if (stringItems.Length > 0)
 			{
 				OpenFile(stringItems[0]);
 			}
-			intValue1 = 0;
 			bj();
 		}
 
