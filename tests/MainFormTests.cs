@@ -144,7 +144,8 @@ namespace Tests
                 Field<CheckBox>(form, "checkBox1").Checked ^= true;
                 Field<ComboBox>(form, "comboBox1").SelectedIndex = 12;
                 Field<ComboBox>(form, "comboBox4").SelectedIndex = 5;
-                Field<TextBox>(form, "textBox7").Text = Field<TextBox>(form, "textBox6").Text;
+                Field<TextBox>(form, "textBox7").Text = Field<TextBox>(form, "textBox6").Text.Substring(0, 11);
+                Field<NumericUpDown>(form, "numericUpDown233").Value = 9;
                 Ui.Click(form, "menuItem21");
             });
             Assert.Equal(rom, unedited);
@@ -154,7 +155,10 @@ namespace Tests
             expected[checkBox1[0]] = (byte)(rom[checkBox1[0]] == checkBox1[1] ? checkBox1[2] : checkBox1[1]);
             expected[ComboBox1] = 12;
             expected[Rom.Sounds] = 6;
-            Array.Copy(rom, Rom.Names + 24, expected, Rom.Names, 24);
+            Array.Copy(rom, Rom.Names + 24, expected, Rom.Names, 22);
+            expected[Rom.Names + 22] = 36; // a space
+            expected[Rom.Names + 23] = 0x38;
+            expected[624040] = 9;
             Assert.Equal(expected, File.ReadAllBytes(path));
         }
 
@@ -225,6 +229,10 @@ namespace Tests
                 {
                     Assert.Equal(new[] { Text(form, "productName") + "|" + Text(form, "selectFileFirstMessage") }, Ui.Answering(() => Ui.Click(form, command)));
                 }
+                Field<NumericUpDown>(form, "numericUpDown1").Value = 1;
+                Assert.Equal(new[] { Text(form, "productName") + "|" + Text(form, "unsavedChangesPrompt"), Text(form, "productName") + "|" + Text(form, "selectFileFirstMessage"), Text(form, "openDialogTitle") + "|" },
+                    Ui.Answering(() => Ui.Click(form, "menuItem2"), DialogResult.Yes));
+                Assert.Equal(Text(form, "productName") + " *", form.Text);
             });
         }
 

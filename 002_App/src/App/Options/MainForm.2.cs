@@ -23,133 +23,139 @@ namespace App.Options
             // and stays open until the end of this method.
             fileStream1 = new System.IO.FileStream(filePath, System.IO.FileMode.Open, System.IO.FileAccess.Read);
 
-            // Mode 0 reads. SaveFile runs the same table with mode 1, so fields bound in
-            // SyncAllFields need no separate read here.
-            SyncAllFields(0); //基本設定読み込み
+            try
+            {
+                // Mode 0 reads. SaveFile runs the same table with mode 1, so fields bound in
+                // SyncAllFields need no separate read here.
+                SyncAllFields(0); //基本設定読み込み
 
-            //ビーム配置報酬確認に行くやつの設定
-            comboBox1.SelectedIndex = Ret2comboBox1(ReadSaveByte(551515));
-            //宴会場の人数
-            if (ReadSaveByte(45775) >= 128)
-            {
-                // A byte of 128 or more is shown as 127 instead of being loaded. SaveFile writes
-                // the field back, so a stored 200 becomes 127 after a save.
-                numericUpDown86.Value = Convert.ToDecimal(127); 
-            }
-            else
-            {
-                SyncNumeric(numericUpDown86, 45775, 0); 
-            }
-            //モブ宴会場の人数
-            if (ReadSaveByte(45802) >= 129)
-            {
-                // The cap here is 128 rather than 127. A stored 150 loads as 128 and is saved as
-                // 128.
-                numericUpDown83.Value = Convert.ToDecimal(128); 
-            }
-            else
-            {
-                SyncNumeric(numericUpDown83, 45802, 0); 
-            }
-            //チェックボックスの値に変換して設定を変える　パラ1は変更対象のチェックボックス　パラ2は制約なしの時の値　パラ3は制約ありの時の値
-            checkBox1.Checked = chkBoxIf(ReadSaveByte(544974), 0xCE, 0xAD);
-            // The two byte values given to chkBoxIf for an offset must match the pair given to
-            // chkBoxIfW for that offset in SaveFile. Otherwise a load followed by a save changes
-            // the byte.
-            checkBox2.Checked = chkBoxIf(ReadSaveByte(545021), 0xCE, 0xAD);
-            checkBox3.Checked = chkBoxIf(ReadSaveByte(545065), 0xCE, 0xAD);
+                //ビーム配置報酬確認に行くやつの設定
+                comboBox1.SelectedIndex = Ret2comboBox1(ReadSaveByte(551515));
+                //宴会場の人数
+                if (ReadSaveByte(45775) >= 128)
+                {
+                    // A byte of 128 or more is shown as 127 instead of being loaded. SaveFile writes
+                    // the field back, so a stored 200 becomes 127 after a save.
+                    numericUpDown86.Value = Convert.ToDecimal(127); 
+                }
+                else
+                {
+                    SyncNumeric(numericUpDown86, 45775, 0); 
+                }
+                //モブ宴会場の人数
+                if (ReadSaveByte(45802) >= 129)
+                {
+                    // The cap here is 128 rather than 127. A stored 150 loads as 128 and is saved as
+                    // 128.
+                    numericUpDown83.Value = Convert.ToDecimal(128); 
+                }
+                else
+                {
+                    SyncNumeric(numericUpDown83, 45802, 0); 
+                }
+                //チェックボックスの値に変換して設定を変える　パラ1は変更対象のチェックボックス　パラ2は制約なしの時の値　パラ3は制約ありの時の値
+                checkBox1.Checked = chkBoxIf(ReadSaveByte(544974), 0xCE, 0xAD);
+                // The two byte values given to chkBoxIf for an offset must match the pair given to
+                // chkBoxIfW for that offset in SaveFile. Otherwise a load followed by a save changes
+                // the byte.
+                checkBox2.Checked = chkBoxIf(ReadSaveByte(545021), 0xCE, 0xAD);
+                checkBox3.Checked = chkBoxIf(ReadSaveByte(545065), 0xCE, 0xAD);
 
-            //配列の要素数足りないとき　0はエラーが出るので配列番号下限値　5を上限値に変更していしたということが分からなくなるので設定し直す
-            if (ReadSaveByte(535613) >= (5 + 1))
-            {
-                // A byte of 6 or more loads as 5 and is then saved as 5, so a stored 9 is
-                // replaced. The two blocks below follow the same rule.
-                numericUpDown21.Value = Convert.ToDecimal(5);
-            }
-            else
-            {
-                SyncNumeric(numericUpDown21, 535613, 0);
-            }
+                //配列の要素数足りないとき　0はエラーが出るので配列番号下限値　5を上限値に変更していしたということが分からなくなるので設定し直す
+                if (ReadSaveByte(535613) >= (5 + 1))
+                {
+                    // A byte of 6 or more loads as 5 and is then saved as 5, so a stored 9 is
+                    // replaced. The two blocks below follow the same rule.
+                    numericUpDown21.Value = Convert.ToDecimal(5);
+                }
+                else
+                {
+                    SyncNumeric(numericUpDown21, 535613, 0);
+                }
 
 
-            if (ReadSaveByte(535654) >= (5 + 1))
-            {
-                numericUpDown25.Value = Convert.ToDecimal(5);
-            }
-            else
-            {
-                SyncNumeric(numericUpDown25, 535654, 0);
-            }
+                if (ReadSaveByte(535654) >= (5 + 1))
+                {
+                    numericUpDown25.Value = Convert.ToDecimal(5);
+                }
+                else
+                {
+                    SyncNumeric(numericUpDown25, 535654, 0);
+                }
 
-            if (ReadSaveByte(540916) >= (5 + 1))
-            {
-                numericUpDown24.Value = Convert.ToDecimal(5);
-            }
-            else
-            {
-                SyncNumeric(numericUpDown24, 540916, 0);
-            }
+                if (ReadSaveByte(540916) >= (5 + 1))
+                {
+                    numericUpDown24.Value = Convert.ToDecimal(5);
+                }
+                else
+                {
+                    SyncNumeric(numericUpDown24, 540916, 0);
+                }
 
-            checkBox4.Checked = chkBoxIf(ReadSaveByte(149447), 0xD0, 0x80);                  //キノコ戦場の人数
-            checkBox5.Checked = chkBoxIf(ReadSaveByte(93883), 0x7, 0x05);                  //キノコ戦場の時間
-            checkBox6.Checked = chkBoxIf(ReadSaveByte(368425), 0xCE, 0xA9);                //点火音
-            checkBox7.Checked = chkBoxIf(ReadSaveByte(1394972), 0xD0, 0x80);           //打ち落としビームの人数
-            //ビーム配置報酬確認に行く顔ジャンプ1
-            SetComboFromSave(comboBox3, 541377);
-            // Each combo takes two bytes, the offset and the next one, so the offsets advance by
-            // 2. They run from 541327 to 541373, then 541377 and 541379.
-            SetComboFromSave(comboBox2, 541379);
-            SetComboFromSave(comboBox4, 541327);
-            SetComboFromSave(comboBox5, 541329);
-            SetComboFromSave(comboBox6, 541331);
-            SetComboFromSave(comboBox7, 541333);
-            SetComboFromSave(comboBox8, 541335);
-            SetComboFromSave(comboBox9, 541337);
-            SetComboFromSave(comboBox10, 541339);
-            SetComboFromSave(comboBox11, 541341);
-            SetComboFromSave(comboBox12, 541343);
-            SetComboFromSave(comboBox13, 541345);
-            // comboBox15 comes before comboBox14 in offset order. SaveFile uses the same pairing,
-            // so the two must change together.
-            SetComboFromSave(comboBox15, 541347);
-            SetComboFromSave(comboBox14, 541349);
-            SetComboFromSave(comboBox16, 541351);
-            SetComboFromSave(comboBox17, 541353);
-            SetComboFromSave(comboBox18, 541355);
-            SetComboFromSave(comboBox19, 541357);
-            SetComboFromSave(comboBox20, 541359);
-            SetComboFromSave(comboBox21, 541361);
-            SetComboFromSave(comboBox22, 541363);
-            SetComboFromSave(comboBox23, 541365);
-            SetComboFromSave(comboBox24, 541367);
-            SetComboFromSave(comboBox25, 541369);
-            SetComboFromSave(comboBox26, 541371);
-            SetComboFromSave(comboBox27, 541373);
-            //馬のソング名
-            textBox7.Clear();
-            // The loop below appends with +=. Without clearing, a second load would add to the
-            // previous text.
-            textBox6.Clear();
-            textBox5.Clear();
-            textBox4.Clear();
-            textBox3.Clear();
-            textBox2.Clear();
-            textBox1.Clear();
-            // There are seven names of 12 characters at 2 bytes each, so each name spans 24 bytes
-            // (71279, 71303, … 71423). Character i sits at base + 2*i, so character 11 of textBox7
-            // is at 71301.
-            for (int i = 0; i <= (12 - 1); i++)
-            {
-                textBox7.Text += ReadAreaName(71279 + (i * 0x2));
-                textBox6.Text += ReadAreaName(71303 + (i * 0x2));
-                textBox5.Text += ReadAreaName(71327 + (i * 0x2));
-                textBox4.Text += ReadAreaName(71351 + (i * 0x2));
-                textBox3.Text += ReadAreaName(71375 + (i * 0x2));
-                textBox2.Text += ReadAreaName(71399 + (i * 0x2));
-                textBox1.Text += ReadAreaName(71423 + (i * 0x2));
+                checkBox4.Checked = chkBoxIf(ReadSaveByte(149447), 0xD0, 0x80);                  //キノコ戦場の人数
+                checkBox5.Checked = chkBoxIf(ReadSaveByte(93883), 0x7, 0x05);                  //キノコ戦場の時間
+                checkBox6.Checked = chkBoxIf(ReadSaveByte(368425), 0xCE, 0xA9);                //点火音
+                checkBox7.Checked = chkBoxIf(ReadSaveByte(1394972), 0xD0, 0x80);           //打ち落としビームの人数
+                //ビーム配置報酬確認に行く顔ジャンプ1
+                SetComboFromSave(comboBox3, 541377);
+                // Each combo takes two bytes, the offset and the next one, so the offsets advance by
+                // 2. They run from 541327 to 541373, then 541377 and 541379.
+                SetComboFromSave(comboBox2, 541379);
+                SetComboFromSave(comboBox4, 541327);
+                SetComboFromSave(comboBox5, 541329);
+                SetComboFromSave(comboBox6, 541331);
+                SetComboFromSave(comboBox7, 541333);
+                SetComboFromSave(comboBox8, 541335);
+                SetComboFromSave(comboBox9, 541337);
+                SetComboFromSave(comboBox10, 541339);
+                SetComboFromSave(comboBox11, 541341);
+                SetComboFromSave(comboBox12, 541343);
+                SetComboFromSave(comboBox13, 541345);
+                // comboBox15 comes before comboBox14 in offset order. SaveFile uses the same pairing,
+                // so the two must change together.
+                SetComboFromSave(comboBox15, 541347);
+                SetComboFromSave(comboBox14, 541349);
+                SetComboFromSave(comboBox16, 541351);
+                SetComboFromSave(comboBox17, 541353);
+                SetComboFromSave(comboBox18, 541355);
+                SetComboFromSave(comboBox19, 541357);
+                SetComboFromSave(comboBox20, 541359);
+                SetComboFromSave(comboBox21, 541361);
+                SetComboFromSave(comboBox22, 541363);
+                SetComboFromSave(comboBox23, 541365);
+                SetComboFromSave(comboBox24, 541367);
+                SetComboFromSave(comboBox25, 541369);
+                SetComboFromSave(comboBox26, 541371);
+                SetComboFromSave(comboBox27, 541373);
+                //馬のソング名
+                textBox7.Clear();
+                // The loop below appends with +=. Without clearing, a second load would add to the
+                // previous text.
+                textBox6.Clear();
+                textBox5.Clear();
+                textBox4.Clear();
+                textBox3.Clear();
+                textBox2.Clear();
+                textBox1.Clear();
+                // There are seven names of 12 characters at 2 bytes each, so each name spans 24 bytes
+                // (71279, 71303, … 71423). Character i sits at base + 2*i, so character 11 of textBox7
+                // is at 71301.
+                for (int i = 0; i <= (12 - 1); i++)
+                {
+                    textBox7.Text += ReadAreaName(71279 + (i * 0x2));
+                    textBox6.Text += ReadAreaName(71303 + (i * 0x2));
+                    textBox5.Text += ReadAreaName(71327 + (i * 0x2));
+                    textBox4.Text += ReadAreaName(71351 + (i * 0x2));
+                    textBox3.Text += ReadAreaName(71375 + (i * 0x2));
+                    textBox2.Text += ReadAreaName(71399 + (i * 0x2));
+                    textBox1.Text += ReadAreaName(71423 + (i * 0x2));
+                }
             }
-            //すべて終わったらファイル閉じる
-            fileStream1.Close();
+            finally
+            {
+                //すべて終わったらファイル閉じる
+                fileStream1.Close();
+            }
         }
         //ファイルセーブ
         private void SaveFile(string filePath, string sourcePath)
@@ -166,75 +172,81 @@ namespace App.Options
             //同じ場所なら　ファイル開く
             fileStream2 = new System.IO.FileStream(filePath, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.Write);
 
-            // The stream above is opened with OpenOrCreate and no truncation, so every byte not
-            // written below keeps the value it had. Mode 1 writes every field, whether it was
-            // edited or not.
-            SyncAllFields(1); //基本設定保存
+            try
+            {
+                // The stream above is opened with OpenOrCreate and no truncation, so every byte not
+                // written below keeps the value it had. Mode 1 writes every field, whether it was
+                // edited or not.
+                SyncAllFields(1); //基本設定保存
 
-            //ビーム配置報酬確認に行くやつの設定
-            WriteSaveByte(551515, System.Convert.ToByte(comboBox1.SelectedIndex));
-            //宴会場の人数
-            SyncNumeric(numericUpDown86, 45775, 1);
-            //モブ宴会場の人数
-            SyncNumeric(numericUpDown83, 45802, 1);
+                //ビーム配置報酬確認に行くやつの設定
+                WriteSaveByte(551515, System.Convert.ToByte(comboBox1.SelectedIndex));
+                //宴会場の人数
+                SyncNumeric(numericUpDown86, 45775, 1);
+                //モブ宴会場の人数
+                SyncNumeric(numericUpDown83, 45802, 1);
 
-            WriteSaveByte(544974, chkBoxIfW(checkBox1.Checked, 0xCE, 0xAD));
-            WriteSaveByte(545021, chkBoxIfW(checkBox2.Checked, 0xCE, 0xAD));            
-            WriteSaveByte(545065, chkBoxIfW(checkBox3.Checked, 0xCE, 0xAD));
-            SyncNumeric(numericUpDown21, 535613, 1);
-            SyncNumeric(numericUpDown25, 535654, 1);
-            SyncNumeric(numericUpDown24, 540916, 1);
-            WriteSaveByte(149447, chkBoxIfW(checkBox4.Checked, 0xD0, 0x80));                  //キノコ戦場の人数
-            WriteSaveByte(93883, chkBoxIfW(checkBox5.Checked, 0x7, 0x05));                  //キノコ戦場の時間
-            WriteSaveByte(368425, chkBoxIfW(checkBox6.Checked, 0xCE, 0xA9));                //点火音
-            WriteSaveByte(1394972, chkBoxIfW(checkBox7.Checked, 0xD0, 0x80));           //打ち落としビームの人数
+                WriteSaveByte(544974, chkBoxIfW(checkBox1.Checked, 0xCE, 0xAD));
+                WriteSaveByte(545021, chkBoxIfW(checkBox2.Checked, 0xCE, 0xAD));            
+                WriteSaveByte(545065, chkBoxIfW(checkBox3.Checked, 0xCE, 0xAD));
+                SyncNumeric(numericUpDown21, 535613, 1);
+                SyncNumeric(numericUpDown25, 535654, 1);
+                SyncNumeric(numericUpDown24, 540916, 1);
+                WriteSaveByte(149447, chkBoxIfW(checkBox4.Checked, 0xD0, 0x80));                  //キノコ戦場の人数
+                WriteSaveByte(93883, chkBoxIfW(checkBox5.Checked, 0x7, 0x05));                  //キノコ戦場の時間
+                WriteSaveByte(368425, chkBoxIfW(checkBox6.Checked, 0xCE, 0xA9));                //点火音
+                WriteSaveByte(1394972, chkBoxIfW(checkBox7.Checked, 0xD0, 0x80));           //打ち落としビームの人数
 
 
             
-            //ビーム配置報酬確認に行く顔ジャンプ1
-            WriteSaveByte(541377, RetBeamSoundW(comboBox3.SelectedIndex));
-            // Only one byte is written per combo. The second byte that SetComboFromSave reads at
-            // offset + 1 is left as it was.
-            WriteSaveByte(541379, RetBeamSoundW(comboBox2.SelectedIndex));
-            WriteSaveByte(541327, RetBeamSoundW(comboBox4.SelectedIndex));
-            WriteSaveByte(541329, RetBeamSoundW(comboBox5.SelectedIndex));
-            WriteSaveByte(541331, RetBeamSoundW(comboBox6.SelectedIndex));
-            WriteSaveByte(541333, RetBeamSoundW(comboBox7.SelectedIndex));
-            WriteSaveByte(541335, RetBeamSoundW(comboBox8.SelectedIndex));
-            WriteSaveByte(541337, RetBeamSoundW(comboBox9.SelectedIndex));
-            WriteSaveByte(541339, RetBeamSoundW(comboBox10.SelectedIndex));
-            WriteSaveByte(541341, RetBeamSoundW(comboBox11.SelectedIndex));
-            WriteSaveByte(541343, RetBeamSoundW(comboBox12.SelectedIndex));
-            WriteSaveByte(541345, RetBeamSoundW(comboBox13.SelectedIndex));
-            WriteSaveByte(541347, RetBeamSoundW(comboBox15.SelectedIndex));
-            WriteSaveByte(541349, RetBeamSoundW(comboBox14.SelectedIndex));
-            WriteSaveByte(541351, RetBeamSoundW(comboBox16.SelectedIndex));
-            WriteSaveByte(541353, RetBeamSoundW(comboBox17.SelectedIndex));
-            WriteSaveByte(541355, RetBeamSoundW(comboBox18.SelectedIndex));
-            WriteSaveByte(541357, RetBeamSoundW(comboBox19.SelectedIndex));
-            WriteSaveByte(541359, RetBeamSoundW(comboBox20.SelectedIndex));
-            WriteSaveByte(541361, RetBeamSoundW(comboBox21.SelectedIndex));
-            WriteSaveByte(541363, RetBeamSoundW(comboBox22.SelectedIndex));
-            WriteSaveByte(541365, RetBeamSoundW(comboBox23.SelectedIndex));
-            WriteSaveByte(541367, RetBeamSoundW(comboBox24.SelectedIndex));
-            WriteSaveByte(541369, RetBeamSoundW(comboBox25.SelectedIndex));
-            WriteSaveByte(541371, RetBeamSoundW(comboBox26.SelectedIndex));
-            WriteSaveByte(541373, RetBeamSoundW(comboBox27.SelectedIndex));
-            //馬のソング名
-            for (int i = 0; i <= (12 - 1); i++)
-            {
-                // Each box must hold at least 12 characters, or Text[i] throws
-                // IndexOutOfRangeException. Characters after the 12th are not stored.
-                WriteAreaChar(71279 + (i * 0x2), Convert.ToChar(textBox7.Text[i]));
-                WriteAreaChar(71303 + (i * 0x2), Convert.ToChar(textBox6.Text[i]));
-                WriteAreaChar(71327 + (i * 0x2), Convert.ToChar(textBox5.Text[i]));
-                WriteAreaChar(71351 + (i * 0x2), Convert.ToChar(textBox4.Text[i]));
-                WriteAreaChar(71375 + (i * 0x2), Convert.ToChar(textBox3.Text[i]));
-                WriteAreaChar(71399 + (i * 0x2), Convert.ToChar(textBox2.Text[i]));
-                WriteAreaChar(71423 + (i * 0x2), Convert.ToChar(textBox1.Text[i]));
+                //ビーム配置報酬確認に行く顔ジャンプ1
+                WriteSaveByte(541377, RetBeamSoundW(comboBox3.SelectedIndex));
+                // Only one byte is written per combo. The second byte that SetComboFromSave reads at
+                // offset + 1 is left as it was.
+                WriteSaveByte(541379, RetBeamSoundW(comboBox2.SelectedIndex));
+                WriteSaveByte(541327, RetBeamSoundW(comboBox4.SelectedIndex));
+                WriteSaveByte(541329, RetBeamSoundW(comboBox5.SelectedIndex));
+                WriteSaveByte(541331, RetBeamSoundW(comboBox6.SelectedIndex));
+                WriteSaveByte(541333, RetBeamSoundW(comboBox7.SelectedIndex));
+                WriteSaveByte(541335, RetBeamSoundW(comboBox8.SelectedIndex));
+                WriteSaveByte(541337, RetBeamSoundW(comboBox9.SelectedIndex));
+                WriteSaveByte(541339, RetBeamSoundW(comboBox10.SelectedIndex));
+                WriteSaveByte(541341, RetBeamSoundW(comboBox11.SelectedIndex));
+                WriteSaveByte(541343, RetBeamSoundW(comboBox12.SelectedIndex));
+                WriteSaveByte(541345, RetBeamSoundW(comboBox13.SelectedIndex));
+                WriteSaveByte(541347, RetBeamSoundW(comboBox15.SelectedIndex));
+                WriteSaveByte(541349, RetBeamSoundW(comboBox14.SelectedIndex));
+                WriteSaveByte(541351, RetBeamSoundW(comboBox16.SelectedIndex));
+                WriteSaveByte(541353, RetBeamSoundW(comboBox17.SelectedIndex));
+                WriteSaveByte(541355, RetBeamSoundW(comboBox18.SelectedIndex));
+                WriteSaveByte(541357, RetBeamSoundW(comboBox19.SelectedIndex));
+                WriteSaveByte(541359, RetBeamSoundW(comboBox20.SelectedIndex));
+                WriteSaveByte(541361, RetBeamSoundW(comboBox21.SelectedIndex));
+                WriteSaveByte(541363, RetBeamSoundW(comboBox22.SelectedIndex));
+                WriteSaveByte(541365, RetBeamSoundW(comboBox23.SelectedIndex));
+                WriteSaveByte(541367, RetBeamSoundW(comboBox24.SelectedIndex));
+                WriteSaveByte(541369, RetBeamSoundW(comboBox25.SelectedIndex));
+                WriteSaveByte(541371, RetBeamSoundW(comboBox26.SelectedIndex));
+                WriteSaveByte(541373, RetBeamSoundW(comboBox27.SelectedIndex));
+                //馬のソング名
+                for (int i = 0; i <= (12 - 1); i++)
+                {
+                    // A box shorter than 12 characters is padded with spaces. Characters after
+                    // the 12th are not stored.
+                    WriteAreaChar(71279 + (i * 0x2), Convert.ToChar(textBox7.Text.PadRight(12)[i]));
+                    WriteAreaChar(71303 + (i * 0x2), Convert.ToChar(textBox6.Text.PadRight(12)[i]));
+                    WriteAreaChar(71327 + (i * 0x2), Convert.ToChar(textBox5.Text.PadRight(12)[i]));
+                    WriteAreaChar(71351 + (i * 0x2), Convert.ToChar(textBox4.Text.PadRight(12)[i]));
+                    WriteAreaChar(71375 + (i * 0x2), Convert.ToChar(textBox3.Text.PadRight(12)[i]));
+                    WriteAreaChar(71399 + (i * 0x2), Convert.ToChar(textBox2.Text.PadRight(12)[i]));
+                    WriteAreaChar(71423 + (i * 0x2), Convert.ToChar(textBox1.Text.PadRight(12)[i]));
+                }
             }
-            //すべて終わったらファイル閉じる
-            fileStream2.Close();
+            finally
+            {
+                //すべて終わったらファイル閉じる
+                fileStream2.Close();
+            }
         }
 
         //4-3. バイト取得のやつ
@@ -532,8 +544,8 @@ namespace App.Options
             SyncNumeric(numericUpDown251, 624266, mode);
             SyncNumeric(numericUpDown250, 624265, mode);
             // 624040 and 624039 are also bound to numericUpDown233 and numericUpDown238 above. On
-            // load both pairs show the same bytes. On save these later calls write last, so their
-            // values are the ones kept.
+            // load both pairs show the same bytes. The constructor keeps each pair equal, so what
+            // these later calls write on save is the last edit of either.
             SyncNumeric(numericUpDown244, 624040, mode);
             SyncNumeric(numericUpDown249, 624039, mode);
             SyncNumeric(numericUpDown243, 624270, mode);
@@ -572,8 +584,10 @@ namespace App.Options
             //上書き保存判定
             if (emptyText == string.Empty)
             {
-                // With no current path, saving goes through the file dialog.
+                // With no current path, saving goes through SaveAs, which clears the flag itself
+                // and only once it has saved.
                 SaveAs(); //別名で保存
+                return;
             }
             else
             {
@@ -588,6 +602,11 @@ namespace App.Options
         //"別名で保存"の処理
         private void SaveAs()
         {
+            //開いているファイルがなければコピー元がないので保存しない
+            if (NoFileOpen())
+            {
+                return;
+            }
             // Captured before emptyText is replaced, so SaveFile can copy the untouched bytes from
             // the previous file.
             string previousPath = emptyText;

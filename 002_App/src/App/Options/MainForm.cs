@@ -69,6 +69,13 @@ namespace App.Options
 				}
 			}
 
+			// numericUpDown244 and numericUpDown249 are bound to the same bytes as numericUpDown233
+			// and numericUpDown238, so an edit of one is copied to its twin and a save keeps it.
+			numericUpDown233.ValueChanged += delegate { numericUpDown244.Value = numericUpDown233.Value; };
+			numericUpDown244.ValueChanged += delegate { numericUpDown233.Value = numericUpDown244.Value; };
+			numericUpDown238.ValueChanged += delegate { numericUpDown249.Value = numericUpDown238.Value; };
+			numericUpDown249.ValueChanged += delegate { numericUpDown238.Value = numericUpDown249.Value; };
+
 			this.DoubleBuffered = true;
 			// Change handlers are attached only after InitializeComponent, so designer-set values
 			// raise no change events, while values set from here on do reach Control_ValueChanged.
