@@ -132,7 +132,10 @@ namespace App.Options
         //アイコンをビットマップに変換
         private System.Drawing.Bitmap IconToBitmap(System.Drawing.Icon icon)
         {
-            return (new System.Drawing.Bitmap(icon.ToBitmap(), new System.Drawing.Size(32, 32)));
+            using (System.Drawing.Bitmap bitmap = icon.ToBitmap())
+            {
+                return (new System.Drawing.Bitmap(bitmap, new System.Drawing.Size(32, 32)));
+            }
         }
     }
  }
