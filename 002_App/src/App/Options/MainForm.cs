@@ -199,19 +199,13 @@ namespace App.Options
 		//上書き保存
 		private void menuItem3_Click(object sender, EventArgs e)
 		{
-			if (!NoFileOpen())
-			{
-				Save();
-			}
+			Save(); //開いていなければSaveAsが知らせる
 		}
 
 		//名前を付けて保存
 		private void menuItem4_Click(object sender, EventArgs e)
 		{
-			if (!NoFileOpen())
-			{
-				SaveAs();
-			}
+			SaveAs(); //開いていなければSaveAsが知らせる
 		}
 
 		//終了　未保存の確認はFormClosingで行う
