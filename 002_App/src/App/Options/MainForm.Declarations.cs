@@ -8,10 +8,10 @@ namespace App.Options
     public partial class MainForm : Form
     {
         /// <summary>
-        /// This holds string entries for the form. It stays null until code assigns it, so readers
-        /// must allow for null before the first load.
+        /// This holds the command-line arguments that the constructor is given. InitializeForm opens
+        /// the first one as a file.
         /// </summary>
-        private string[] stringItems;
+        private string[] commandLineArgs;
         /// <summary>
         /// This is the designer's component container. Components created with it, such as the tray
         /// icon and context menu, are disposed through it when the form is disposed. Dropping it
@@ -694,27 +694,27 @@ namespace App.Options
         /// Dispose calls, and an unreleased stream keeps its file locked to the sharing mode it was
         /// opened with.
         /// </summary>
-        private FileStream fileStream1;
+        private FileStream readStream;
         /// <summary>
         /// This is a second independent stream handle with the same release rule. Each stream keeps
         /// its own position, so reading through one does not move the other.
         /// </summary>
-        private FileStream fileStream2;
+        private FileStream writeStream;
         /// <summary>
         /// This is 1 while the fields hold edits that are not saved, and 0 otherwise.
         /// Control_ValueChanged sets it; opening and saving a file clear it.
         /// </summary>
-        private int intValue1;
+        private int modifiedFlag;
         /// <summary>
         /// This is set to 1 when PromptSaveChanges is answered with Cancel, so that the caller
         /// stops. Callers reset it to 0 before they ask.
         /// </summary>
-        private int intValue2;
+        private int cancelFlag;
         /// <summary>
         /// This is the size of the copier header, 0 or 512, added to every offset that is read or
         /// written. It is a long to match FileStream positions.
         /// </summary>
-        private long longValue1;
+        private long headerSize;
 
         /// <summary>
         /// Each import here binds to SME.dll by name, so the library must be on the process DLL

@@ -21,7 +21,7 @@ namespace App.Options
  
             // Every ReadSaveByte below seeks this stream. It must be open before the first read
             // and stays open until the end of this method.
-            fileStream1 = new System.IO.FileStream(filePath, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+            readStream = new System.IO.FileStream(filePath, System.IO.FileMode.Open, System.IO.FileAccess.Read);
 
             try
             {
@@ -154,7 +154,7 @@ namespace App.Options
             finally
             {
                 //すべて終わったらファイル閉じる
-                fileStream1.Close();
+                readStream.Close();
             }
         }
         //ファイルセーブ
@@ -170,7 +170,7 @@ namespace App.Options
             }
  
             //同じ場所なら　ファイル開く
-            fileStream2 = new System.IO.FileStream(filePath, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.Write);
+            writeStream = new System.IO.FileStream(filePath, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.Write);
 
             try
             {
@@ -245,7 +245,7 @@ namespace App.Options
             finally
             {
                 //すべて終わったらファイル閉じる
-                fileStream2.Close();
+                writeStream.Close();
             }
         }
 
@@ -253,18 +253,18 @@ namespace App.Options
         //指定バイトから値を返す
         private Int32 ReadSaveByte(Int64 address)
         {
-            // Offsets are relative to longValue1. Past the end of the stream, ReadByte returns -1
+            // Offsets are relative to headerSize. Past the end of the stream, ReadByte returns -1
             // instead of throwing.
-            fileStream1.Seek(longValue1 + address, System.IO.SeekOrigin.Begin); //指定位置にシーク
-            return fileStream1.ReadByte(); //値を返す
+            readStream.Seek(headerSize + address, System.IO.SeekOrigin.Begin); //指定位置にシーク
+            return readStream.ReadByte(); //値を返す
         }
 
         //指定バイトに値入力
         private void WriteSaveByte(Int64 address, Byte value)
         {
             // Seeking beyond the end and then writing lengthens the file.
-            fileStream2.Seek(longValue1 + address, System.IO.SeekOrigin.Begin); //指定位置にシーク
-            fileStream2.WriteByte(value); //値を入力
+            writeStream.Seek(headerSize + address, System.IO.SeekOrigin.Begin); //指定位置にシーク
+            writeStream.WriteByte(value); //値を入力
         }
 
         //ビーム配置報酬確認に行くやつの設定
@@ -289,22 +289,22 @@ namespace App.Options
             if ((value == '+'))
             {
                 // '+' is stored as the fixed pair 0x01, 0x28 and does not go through RetAreaNameW.
-                fileStream2.Seek(longValue1 + address, System.IO.SeekOrigin.Begin); //指定位置にシーク
-                fileStream2.WriteByte(0x1); //値を入力
+                writeStream.Seek(headerSize + address, System.IO.SeekOrigin.Begin); //指定位置にシーク
+                writeStream.WriteByte(0x1); //値を入力
 
-                fileStream2.Seek(longValue1 + address + 0x1, System.IO.SeekOrigin.Begin); //指定位置にシーク
-                fileStream2.WriteByte(0x28); //値を入力
+                writeStream.Seek(headerSize + address + 0x1, System.IO.SeekOrigin.Begin); //指定位置にシーク
+                writeStream.WriteByte(0x28); //値を入力
             }
             //+7以外
             else
             {
                 // Any other character gets 0x38 in its second byte and its mapped code in the
                 // first. The mapped value must fit in one byte for Convert.ToByte.
-                fileStream2.Seek(longValue1 + address + 0x1, System.IO.SeekOrigin.Begin); //指定位置にシーク
-                fileStream2.WriteByte(0x38); //値を入力
+                writeStream.Seek(headerSize + address + 0x1, System.IO.SeekOrigin.Begin); //指定位置にシーク
+                writeStream.WriteByte(0x38); //値を入力
 
-                fileStream2.Seek(longValue1 + address, System.IO.SeekOrigin.Begin); //指定位置にシーク
-                fileStream2.WriteByte(Convert.ToByte(RetAreaNameW(value))); //値を入力
+                writeStream.Seek(headerSize + address, System.IO.SeekOrigin.Begin); //指定位置にシーク
+                writeStream.WriteByte(Convert.ToByte(RetAreaNameW(value))); //値を入力
             }
         }
 
@@ -558,7 +558,7 @@ namespace App.Options
         }
 
         /// <summary>
-        /// Mode 0 reads through fileStream1 and mode 1 writes through fileStream2. Any other mode
+        /// Mode 0 reads through readStream and mode 1 writes through writeStream. Any other mode
         /// does nothing.
         /// </summary>
         private void SyncNumeric(NumericUpDown numericUpDown, Int64 address, Int32 mode)
@@ -582,7 +582,7 @@ namespace App.Options
         private void Save()
         {
             //上書き保存判定
-            if (emptyText == string.Empty)
+            if (currentFilePath == string.Empty)
             {
                 // With no current path, saving goes through SaveAs, which clears the flag itself
                 // and only once it has saved.
@@ -591,12 +591,12 @@ namespace App.Options
             }
             else
             {
-                SaveFile(emptyText, emptyText);
+                SaveFile(currentFilePath, currentFilePath);
             }
-            // PromptSaveChanges asks only while intValue1 is 1, so clearing it suppresses the next
-            // prompt.
-            intValue1 = 0;
-            bj();
+            // PromptSaveChanges asks only while modifiedFlag is 1, so clearing it suppresses the
+            // next prompt.
+            modifiedFlag = 0;
+            UpdateTitle();
         }
 
         //"別名で保存"の処理
@@ -607,9 +607,9 @@ namespace App.Options
             {
                 return;
             }
-            // Captured before emptyText is replaced, so SaveFile can copy the untouched bytes from
-            // the previous file.
-            string previousPath = emptyText;
+            // Captured before currentFilePath is replaced, so SaveFile can copy the untouched bytes
+            // from the previous file.
+            string previousPath = currentFilePath;
             //SaveFileDialogクラスのインスタンスを作成
             using (System.Windows.Forms.SaveFileDialog sf = new System.Windows.Forms.SaveFileDialog())
             {
@@ -627,14 +627,14 @@ namespace App.Options
                 //ダイアログを表示する
                 if (sf.ShowDialog() == System.Windows.Forms.DialogResult.Cancel)
                 {
-                    // Cancel leaves emptyText and intValue1 unchanged.
+                    // Cancel leaves currentFilePath and modifiedFlag unchanged.
                     return;
                 }
-                emptyText = Path.GetFullPath(sf.FileName);
-                SaveFile(emptyText, previousPath);
+                currentFilePath = Path.GetFullPath(sf.FileName);
+                SaveFile(currentFilePath, previousPath);
 
-                intValue1 = 0;
-                bj();
+                modifiedFlag = 0;
+                UpdateTitle();
             }
         }
         //テキストボックスの内容が保存されていなかったときのみ、保存を促すダイアログを出し、
@@ -646,9 +646,9 @@ namespace App.Options
         /// </summary>
         private void PromptSaveChanges()
         {
-            // The dialog appears only while intValue1 is 1. Otherwise nothing changes, intValue2
-            // included.
-            if (intValue1 == 1)
+            // The dialog appears only while modifiedFlag is 1. Otherwise nothing changes,
+            // cancelFlag included.
+            if (modifiedFlag == 1)
             {
                 System.Windows.Forms.DialogResult result = System.Windows.Forms.MessageBox.Show
                    (unsavedChangesPrompt, productName, System.Windows.Forms.MessageBoxButtons.YesNoCancel,
@@ -656,22 +656,22 @@ namespace App.Options
 
                 if (result == System.Windows.Forms.DialogResult.Yes)
                 {
-                    // Yes saves and leaves intValue2 as it was.
+                    // Yes saves and leaves cancelFlag as it was.
                     Save(); //上書き保存
                     return;
                 }
                 else if (result == System.Windows.Forms.DialogResult.No)
                 {
-                    // No discards the changes. intValue2 becomes 0 and the flag is cleared, so no
-                    // further prompt follows.
-                    intValue2 = 0; //抜ける
-                    intValue1 = 0;
+                    // No discards the changes. cancelFlag becomes 0 and modifiedFlag is cleared, so
+                    // no further prompt follows.
+                    cancelFlag = 0; //抜ける
+                    modifiedFlag = 0;
                     return;
                 }
                 else //キャンセル
                 {
-                    // Cancel, which is also what closing the box returns, sets intValue2 to 1.
-                    intValue2 = 1; //やめる
+                    // Cancel, which is also what closing the box returns, sets cancelFlag to 1.
+                    cancelFlag = 1; //やめる
                 }
             }
            

@@ -24,11 +24,11 @@ namespace App.Options
 		private string saveAsTitle = "名前を付けて保存";
 		private string saveFileFilter = "SMCファイル(*.smc)|*.smc|BAKファイル(*.bak)|*.bak|すべてのファイル(*.*)|*.*";
 		private string unsavedChangesPrompt = "内容が変更されています。変更を保存しますか？";
-		private string emptyText = string.Empty;
+		private string currentFilePath = string.Empty;
 
 		public MainForm(string[] args)
 		{
-			stringItems = args;
+			commandLineArgs = args;
 			InitializeComponent();
 			// One renderer is shared by the toolbar, the menu bar and the context menu so all
 			// three draw with the same custom colour table; turning off rounded edges gives them
@@ -97,37 +97,37 @@ namespace App.Options
 		//フォームの初期化　コマンドラインのファイルを開く
 		private void InitializeForm()
 		{
-			if (stringItems.Length > 0)
+			if (commandLineArgs.Length > 0)
 			{
-				OpenFile(stringItems[0]);
+				OpenFile(commandLineArgs[0]);
 			}
-			bj();
+			UpdateTitle();
 		}
 
 		//値が変わったら変更ありにする
 		private void Control_ValueChanged(object sender, EventArgs e)
 		{
-			intValue1 = 1;
-			bj();
+			modifiedFlag = 1;
+			UpdateTitle();
 		}
 
 		//タイトル　製品名 - ファイル名、未保存なら * を付ける
-		private void bj()
+		private void UpdateTitle()
 		{
 			string title = productName;
-			if (emptyText != string.Empty)
+			if (currentFilePath != string.Empty)
 			{
-				title += " - " + System.IO.Path.GetFileName(emptyText);
+				title += " - " + System.IO.Path.GetFileName(currentFilePath);
 			}
-			this.Text = intValue1 == 1 ? title + " *" : title;
+			this.Text = modifiedFlag == 1 ? title + " *" : title;
 		}
 
 		//ファイルを開く　filePathがnullならダイアログで選ぶ
 		private void OpenFile(string filePath)
 		{
-			intValue2 = 0;
+			cancelFlag = 0;
 			PromptSaveChanges();
-			if (intValue2 == 1) //キャンセルなら今のファイルのまま
+			if (cancelFlag == 1) //キャンセルなら今のファイルのまま
 			{
 				return;
 			}
@@ -171,23 +171,23 @@ namespace App.Options
 			{
 				return;
 			}
-			longValue1 = header;
+			headerSize = header;
 			statusLabel1.Text = fileSizePrefix + size + bytesSuffix;
 			statusLabel2.Text = (header == 512) ? headerPresentText : headerAbsentText;
 			LoadFile(filePath);
-			emptyText = System.IO.Path.GetFullPath(filePath);
-			intValue1 = 0;
-			bj();
+			currentFilePath = System.IO.Path.GetFullPath(filePath);
+			modifiedFlag = 0;
+			UpdateTitle();
 		}
 
 		//ファイルを開いていなければ知らせる
 		private bool NoFileOpen()
 		{
-			if (emptyText == string.Empty)
+			if (currentFilePath == string.Empty)
 			{
 				MessageBox.Show(selectFileFirstMessage, productName, MessageBoxButtons.OK, MessageBoxIcon.Information);
 			}
-			return emptyText == string.Empty;
+			return currentFilePath == string.Empty;
 		}
 
 		//開く
@@ -228,7 +228,7 @@ namespace App.Options
 				MessageBox.Show(emulatorNotSpecifiedMessage, productName, MessageBoxButtons.OK, MessageBoxIcon.Information);
 				return;
 			}
-			System.Diagnostics.Process.Start(emulator, "\"" + emptyText + "\"");
+			System.Diagnostics.Process.Start(emulator, "\"" + currentFilePath + "\"");
 		}
 
 		//ウェブサイトをブラウザで開く　開けなければURLを表示
@@ -256,9 +256,9 @@ namespace App.Options
 		//閉じる前に未保存の変更を確認　キャンセルなら閉じない
 		private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
 		{
-			intValue2 = 0;
+			cancelFlag = 0;
 			PromptSaveChanges();
-			e.Cancel = (intValue2 == 1);
+			e.Cancel = (cancelFlag == 1);
 		}
 	}
 }
