@@ -56,13 +56,13 @@ namespace LanguageSelector
             // GetPrivateProfileString cuts longer values to fit this buffer, terminator included,
             // so at most 179 characters are read.
             StringBuilder result = new StringBuilder(180);
-            GetPrivateProfileString(section, key, string.Empty, result, uint.Parse(result.Capacity.ToString()), filePath);
+            GetPrivateProfileString(section, key, string.Empty, result, (uint)result.Capacity, filePath);
             return result.ToString();
         }
         public string ReadIniValue(string section, string key, string defaultValue, string filePath)
         {
             StringBuilder result = new StringBuilder(180);
-            GetPrivateProfileString(section, key, defaultValue, result, uint.Parse(result.Capacity.ToString()), filePath);
+            GetPrivateProfileString(section, key, defaultValue, result, (uint)result.Capacity, filePath);
             return result.ToString();
         }
         public void WriteIniValue(string section, string key, string value, string filePath)

@@ -36,7 +36,7 @@ namespace App.Options
                 {
                     // A byte of 128 or more is shown as 127 instead of being loaded. SaveFile writes
                     // the field back, so a stored 200 becomes 127 after a save.
-                    numericUpDown86.Value = Convert.ToDecimal(127); 
+                    numericUpDown86.Value = 127;
                 }
                 else
                 {
@@ -47,7 +47,7 @@ namespace App.Options
                 {
                     // The cap here is 128 rather than 127. A stored 150 loads as 128 and is saved as
                     // 128.
-                    numericUpDown83.Value = Convert.ToDecimal(128); 
+                    numericUpDown83.Value = 128;
                 }
                 else
                 {
@@ -66,7 +66,7 @@ namespace App.Options
                 {
                     // A byte of 6 or more loads as 5 and is then saved as 5, so a stored 9 is
                     // replaced. The two blocks below follow the same rule.
-                    numericUpDown21.Value = Convert.ToDecimal(5);
+                    numericUpDown21.Value = 5;
                 }
                 else
                 {
@@ -76,7 +76,7 @@ namespace App.Options
 
                 if (ReadSaveByte(535654) >= (5 + 1))
                 {
-                    numericUpDown25.Value = Convert.ToDecimal(5);
+                    numericUpDown25.Value = 5;
                 }
                 else
                 {
@@ -85,7 +85,7 @@ namespace App.Options
 
                 if (ReadSaveByte(540916) >= (5 + 1))
                 {
-                    numericUpDown24.Value = Convert.ToDecimal(5);
+                    numericUpDown24.Value = 5;
                 }
                 else
                 {
@@ -233,13 +233,13 @@ namespace App.Options
                 {
                     // A box shorter than 12 characters is padded with spaces. Characters after
                     // the 12th are not stored.
-                    WriteAreaChar(71279 + (i * 0x2), Convert.ToChar(textBox7.Text.PadRight(12)[i]));
-                    WriteAreaChar(71303 + (i * 0x2), Convert.ToChar(textBox6.Text.PadRight(12)[i]));
-                    WriteAreaChar(71327 + (i * 0x2), Convert.ToChar(textBox5.Text.PadRight(12)[i]));
-                    WriteAreaChar(71351 + (i * 0x2), Convert.ToChar(textBox4.Text.PadRight(12)[i]));
-                    WriteAreaChar(71375 + (i * 0x2), Convert.ToChar(textBox3.Text.PadRight(12)[i]));
-                    WriteAreaChar(71399 + (i * 0x2), Convert.ToChar(textBox2.Text.PadRight(12)[i]));
-                    WriteAreaChar(71423 + (i * 0x2), Convert.ToChar(textBox1.Text.PadRight(12)[i]));
+                    WriteAreaChar(71279 + (i * 0x2), textBox7.Text.PadRight(12)[i]);
+                    WriteAreaChar(71303 + (i * 0x2), textBox6.Text.PadRight(12)[i]);
+                    WriteAreaChar(71327 + (i * 0x2), textBox5.Text.PadRight(12)[i]);
+                    WriteAreaChar(71351 + (i * 0x2), textBox4.Text.PadRight(12)[i]);
+                    WriteAreaChar(71375 + (i * 0x2), textBox3.Text.PadRight(12)[i]);
+                    WriteAreaChar(71399 + (i * 0x2), textBox2.Text.PadRight(12)[i]);
+                    WriteAreaChar(71423 + (i * 0x2), textBox1.Text.PadRight(12)[i]);
                 }
             }
             finally
@@ -568,7 +568,7 @@ namespace App.Options
                 // A Value outside the control's Minimum to Maximum throws
                 // ArgumentOutOfRangeException. This includes -1 from a read past the end of the
                 // file.
-                numericUpDown.Value = Convert.ToDecimal(ReadSaveByte(address));
+                numericUpDown.Value = ReadSaveByte(address);
             }
             else if (mode == 1)
             {
