@@ -27,7 +27,7 @@ namespace Tests
         }
 
         [Fact]
-        public void L1_OkSavesTheChosenLanguageAndTheNextStartPreselectsIt()
+        public void OkSavesTheChosenLanguageAndTheNextStartPreselectsIt()
         {
             File.Delete(Ui.IniPath);
             try
@@ -52,7 +52,7 @@ namespace Tests
         }
 
         [Fact]
-        public void L1_ASavedNameWithNoLanguageFileSelectsDefault()
+        public void ASavedNameWithNoLanguageFileSelectsDefault()
         {
             File.WriteAllText(Ui.IniPath, "[OPTION]\nLANGUAGE=Missing\n");
             try

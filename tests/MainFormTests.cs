@@ -29,7 +29,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A1_AFileGivenOnTheCommandLineFillsTheFieldsFromItsBytes()
+        public void AFileGivenOnTheCommandLineFillsTheFieldsFromItsBytes()
         {
             byte[] rom = Rom.Make(1);
             rom[Number1] = 201;
@@ -57,7 +57,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A1_ACopierHeaderMovesEveryReadAndWrite512BytesOn()
+        public void ACopierHeaderMovesEveryReadAndWrite512BytesOn()
         {
             byte[] rom = Rom.Make(2);
             rom[Number1] = 201;
@@ -75,7 +75,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A1_AFileThatIsNoFittingRomIsNotLoaded()
+        public void AFileThatIsNoFittingRomIsNotLoaded()
         {
             string missing = Path.Combine(Path.GetTempPath(), "missing.smc");
             byte[] rom = Rom.Make(3);
@@ -111,7 +111,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A2_AnEditMarksTheTitleAndASaveOrAnOpenClearsTheMark()
+        public void AnEditMarksTheTitleAndASaveOrAnOpenClearsTheMark()
         {
             string path = Rom.Write(Rom.Make(4));
             Ui.RunApp(new[] { path }, form =>
@@ -131,7 +131,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A3_ASaveWritesTheFieldsBackAndLeavesEveryOtherByte()
+        public void ASaveWritesTheFieldsBackAndLeavesEveryOtherByte()
         {
             byte[] rom = Rom.Make(5);
             string path = Rom.Write(rom);
@@ -203,7 +203,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A4_SaveAsWritesACopyAndLeavesTheSourceUntouched()
+        public void SaveAsWritesACopyAndLeavesTheSourceUntouched()
         {
             byte[] rom = Rom.Make(7);
             string path = Rom.Write(rom);
@@ -221,7 +221,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A3_A4_A6_WithNoFileOpenTheCommandsAskForOneFirst()
+        public void WithNoFileOpenTheCommandsAskForOneFirst()
         {
             Ui.RunApp(new string[0], form =>
             {
@@ -237,7 +237,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A5_UnsavedChangesAreOfferedForSavingBeforeOpeningOrClosing()
+        public void UnsavedChangesAreOfferedForSavingBeforeOpeningOrClosing()
         {
             byte[] rom = Rom.Make(8);
             rom[Number1] = 0;
@@ -263,7 +263,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A6_TheEmulatorIsStartedWithTheOpenFile()
+        public void TheEmulatorIsStartedWithTheOpenFile()
         {
             string stubs = Path.GetDirectoryName(typeof(MainFormTests).Assembly.Location);
             while (!Directory.Exists(Path.Combine(stubs, "stubs")))
@@ -297,7 +297,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A7_WhenNoBrowserStartsTheSiteAddressIsShown()
+        public void WhenNoBrowserStartsTheSiteAddressIsShown()
         {
             Ui.RunApp(new string[0], form =>
             {
@@ -307,7 +307,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A8_TheAboutBoxTitleComesFromTheChosenLanguage()
+        public void TheAboutBoxTitleComesFromTheChosenLanguage()
         {
             try
             {
