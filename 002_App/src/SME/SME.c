@@ -5,7 +5,7 @@
  */
 #include <string.h>
 
-/* The sounds that the sound combos list: entry i of weaponNames is sound i + 1. */
+/* The sounds that the sound combos list: entry i of soundNames is sound i + 1. */
 #define SOUND_COUNT 60
 
 /* The characters of a name cell (code, 0x38): the character at index code. */
