@@ -3,15 +3,11 @@ using System.Windows.Forms;
 
 namespace App.Options
 {
-    
     static class Program
-    { /// <summary>
-
-      /// アプリケーションのメイン エントリ ポイントです。
-
-     /// </summary>
-
-
+    {
+        /// <summary>
+        /// アプリケーションのメイン エントリ ポイントです。
+        /// </summary>
         [STAThread]
         static void Main(string[] args)
         {
